@@ -30,4 +30,16 @@ public class CircleTests {
 		Assert.Equal ((0x11, 0x22, 0x33, 7, true, 0.25f), (a.StartColor, a.EndColor, a.DefaultColor, a.StrokeWidth, a.FootOverHead, a.Percent));
 		Assert.Equal ((0x44, 0, false, 0.75f), (b.StartColor, b.StrokeWidth, b.FootOverHead, b.Percent));
 	}
+
+	[Fact]
+	public void SetSmoothPercentMovesThePercentOverTime ()
+	{
+		var circle = new MagicProgressCircle (Application.Context);
+		bool between = false;
+		circle.SetSmoothPercent (0.8f);
+		SmoothHandlerTests.WaitFor (() => (between |= circle.Percent < 0.8f) && circle.Percent == 0.8f);
+		between = false;
+		circle.SetSmoothPercent (0.2f, 600);
+		SmoothHandlerTests.WaitFor (() => (between |= circle.Percent > 0.2f) && circle.Percent == 0.2f);
+	}
 }

@@ -37,6 +37,8 @@ namespace Android.OS {
 	[Register ("android/os/Looper", DoNotGenerateAcw=true)]
 	public sealed class Looper : global::Java.Lang.Object {
 		Looper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public static Looper MainLooper => GetObject<Looper> (JNIEnv.NewRef (global::android.os.Looper.getMainLooper ()), JniHandleOwnership.TransferLocalRef);
 	}
 }
 

@@ -4,6 +4,7 @@ using android.content;
 using android.util;
 using android.view;
 using cn.aldafen.percentsmoothhandler;
+using java.lang.@ref;
 
 namespace com.fennenor.magicprogresswidget {
 
@@ -11,6 +12,7 @@ namespace com.fennenor.magicprogresswidget {
 		volatile float percent;
 		int startColor, endColor, defaultColor, strokeWidth;
 		bool footOverHead;
+		SmoothHandler smoothHandler;
 
 		public MagicProgressCircle (Context context) : this (context, null) {}
 		public MagicProgressCircle (Context context, AttributeSet attrs) : this (context, attrs, 0) {}
@@ -29,5 +31,10 @@ namespace com.fennenor.magicprogresswidget {
 		public void setStrokeWidth (int width) => strokeWidth = width;
 		public bool isFootOverHead () => footOverHead;
 		public void setFootOverHead (bool footOverHead) => this.footOverHead = footOverHead;
+
+		/// <summary>Runs the circle's own SmoothHandler, made on first use with a weak reference to the circle.</summary>
+		public void setSmoothPercent (float percent) => GetSmoothHandler ().loopSmooth (percent);
+		public void setSmoothPercent (float percent, long durationMillis) => GetSmoothHandler ().loopSmooth (percent, durationMillis);
+		SmoothHandler GetSmoothHandler () => smoothHandler ??= new SmoothHandler (new WeakReference (this));
 	}
 }
