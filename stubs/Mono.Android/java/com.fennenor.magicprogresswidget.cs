@@ -37,4 +37,19 @@ namespace com.fennenor.magicprogresswidget {
 		public void setSmoothPercent (float percent, long durationMillis) => GetSmoothHandler ().loopSmooth (percent, durationMillis);
 		SmoothHandler GetSmoothHandler () => smoothHandler ??= new SmoothHandler (new WeakReference (this));
 	}
+
+	public class MagicProgressBar : View, ISmoothTarget {
+		volatile float percent;
+		SmoothHandler smoothHandler;
+
+		public MagicProgressBar (Context context) : base (context) {}
+
+		public float getPercent () => percent;
+		public void setPercent (float percent) => this.percent = percent;
+
+		/// <summary>Runs the bar's own SmoothHandler, as the circle does.</summary>
+		public void setSmoothPercent (float percent) => GetSmoothHandler ().loopSmooth (percent);
+		public void setSmoothPercent (float percent, long durationMillis) => GetSmoothHandler ().loopSmooth (percent, durationMillis);
+		SmoothHandler GetSmoothHandler () => smoothHandler ??= new SmoothHandler (new WeakReference (this));
+	}
 }
