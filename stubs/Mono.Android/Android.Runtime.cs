@@ -10,11 +10,9 @@ namespace Android.Runtime {
 		public RegisterAttribute (string name) { Name = name; }
 		public RegisterAttribute (string name, string signature, string connector) : this (name)
 		{
-			Signature = signature;
 			Connector = connector;
 		}
 		public string Name { get; }
-		public string Signature { get; }
 		/// <summary>On an interface: the name of its invoker class, in the interface's assembly.</summary>
 		public string Connector { get; }
 		public bool DoNotGenerateAcw { get; set; }
@@ -23,7 +21,6 @@ namespace Android.Runtime {
 	public enum JniHandleOwnership {
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
-		TransferGlobalRef = 2,
 	}
 
 	public interface IJavaObject {

@@ -27,7 +27,7 @@ namespace Java.Lang {
 
 		protected virtual Type ThresholdType => _members.ManagedPeerType;
 
-		/// <summary>TransferLocalRef and TransferGlobalRef keep the reference; DoNotTransfer takes a new one.</summary>
+		/// <summary>TransferLocalRef keeps the reference; DoNotTransfer takes a new one and leaves the caller's alone.</summary>
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
 			Handle = transfer == JniHandleOwnership.DoNotTransfer ? JNIEnv.NewGlobalRef (value) : value;
