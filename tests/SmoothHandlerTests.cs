@@ -67,11 +67,20 @@ public class SmoothHandlerTests {
 	{
 		circle.Percent = 0.4f;
 		new SmoothHandler (new WeakReference (circle)).LoopSmooth (0.4f);
-		Thread.Sleep (50);
+		WaitForDueTicks ();
 		Assert.Equal (0.4f, circle.Percent);
 		circle.Percent = 0.9f;
 		Thread.Sleep (50);
+		WaitForDueTicks ();
 		Assert.Equal (0.9f, circle.Percent);
+	}
+
+	/// <summary>Returns once the main Looper has handled the messages already due: a marker loop's first tick comes after them.</summary>
+	static void WaitForDueTicks ()
+	{
+		var marker = new MagicProgressCircle (Application.Context);
+		marker.SetSmoothPercent (0.01f);
+		WaitFor (() => marker.Percent == 0.01f);
 	}
 
 	[Fact]
