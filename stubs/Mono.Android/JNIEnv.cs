@@ -51,11 +51,14 @@ namespace Android.Runtime {
 
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms);
 
-		static unsafe object Call (IntPtr jobject, IntPtr jmethod, void* parms)
-		{
-			var method = (MethodInfo) Target (jmethod);
-			return method.Invoke (Target (jobject), BindingFlags.DoNotWrapExceptions, null, ReadArguments (parms, method), null);
-		}
+		static unsafe object Call (IntPtr jobject, IntPtr jmethod, void* parms) => Invoke ((MethodBase) Target (jmethod), Target (jobject), parms);
+
+		/// <summary>
+		/// Invokes a Java-side method (virtually, as in Java) or a constructor on an allocated object;
+		/// what the Java side throws reaches the caller as itself.
+		/// </summary>
+		internal static unsafe object Invoke (MethodBase method, object obj, void* parms)
+			=> method.Invoke (obj, BindingFlags.DoNotWrapExceptions, null, ReadArguments (parms, method), null);
 
 		/// <summary>The Java-side type of a JNI name: the type of that full name ('/' to '.'); java/lang/Object is System.Object.</summary>
 		internal static Type GetJavaType (string jniName) => java_types.GetOrAdd (jniName, n => n == "java/lang/Object" ? typeof (object) :
@@ -101,7 +104,7 @@ namespace Android.Runtime {
 		}
 
 		/// <summary>Reads each 8-byte jvalue as the type of the matching parameter; a reference of 0 is null.</summary>
-		internal static unsafe object [] ReadArguments (void* args, MethodBase method)
+		static unsafe object [] ReadArguments (void* args, MethodBase method)
 		{
 			var parameters = method.GetParameters ();
 			var values = new object [parameters.Length];

@@ -95,12 +95,8 @@ namespace Java.Interop {
 		public unsafe float InvokeVirtualSingleMethod (string encodedMember, global::Java.Lang.Object self, JniArgumentValue* parameters)
 			=> (float) Invoke (encodedMember, self, parameters);
 
-		/// <summary>Invoked on the Java object, virtually as in Java; what the Java side throws reaches the caller as itself.</summary>
 		unsafe object Invoke (string encodedMember, global::Java.Lang.Object self, JniArgumentValue* parameters)
-		{
-			var method = GetMethod (encodedMember);
-			return method.Invoke (JNIEnv.Target (self.Handle), BindingFlags.DoNotWrapExceptions, null, JNIEnv.ReadArguments (parameters, method), null);
-		}
+			=> JNIEnv.Invoke (GetMethod (encodedMember), JNIEnv.Target (self.Handle), parameters);
 	}
 
 	public sealed class JniStaticFields {
