@@ -25,8 +25,8 @@ namespace Java.Interop {
 		{
 			// Returns null when the Java class has no mapping. The runtime then falls back to a
 			// more general peer type.
-			var n = global::Java.Interop.TypeManager.LookupTypeMapping (mappings, javaType);
-			return n != null ? global::System.Type.GetType (n) : null;
+			var typeName = global::Java.Interop.TypeManager.LookupTypeMapping (mappings, javaType);
+			return typeName != null ? global::System.Type.GetType (typeName) : null;
 		}
 
 		static global::System.Type lookup_com_fennenor_magicprogresswidget_package (string klass)

@@ -19,10 +19,10 @@ namespace Java.Interop {
 		/// </summary>
 		static Type Lookup (string[] mappings, string javaType)
 		{
-			string t      = TypeManager.LookupTypeMapping (mappings, javaType);
-			if (t == null)
+			string typeName = TypeManager.LookupTypeMapping (mappings, javaType);
+			if (typeName == null)
 				return null;
-			return Type.GetType (t);
+			return Type.GetType (typeName);
 		}
 
 		static Type lookup_cn_aldafen_percentsmoothhandler_package (string klass)
