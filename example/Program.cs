@@ -1,4 +1,4 @@
-// The host's part of the library's jobs: dotnet run --project example -- [goal percent] [duration in ms]
+// Shows the library at work: dotnet run --project example -- [goal percent] [duration in ms]
 using System;
 using System.Globalization;
 using System.Threading;
